@@ -175,17 +175,17 @@ namespace MediaSharingUtil
                     this.tbOKBackground = (Path) target;
                     return;
 
-                case 0x10:
+                case 16:
                     this.btnCancel_Hover = (Path) target;
                     return;
 
-                case 0x11:
+                case 17:
                     this.btnCancel_Press = (Path) target;
                     return;
 
                 // The caption TextBlocks are the hit targets, so all four mouse handlers are wired
                 // to them rather than to the background paths.
-                case 0x12:
+                case 18:
                     this.tbCancel = (TextBlock) target;
                     this.tbCancel.MouseEnter += new MouseEventHandler(this.tbCancel_MouseEnter);
                     this.tbCancel.MouseLeave += new MouseEventHandler(this.tbCancel_MouseLeave);
@@ -193,7 +193,7 @@ namespace MediaSharingUtil
                     this.tbCancel.MouseLeftButtonUp += new MouseButtonEventHandler(this.tbCancel_MouseLeftButtonUp);
                     return;
 
-                case 0x13:
+                case 19:
                     this.btnOK_Hover = (Path) target;
                     return;
 
@@ -201,7 +201,7 @@ namespace MediaSharingUtil
                     this.btnOK_Press = (Path) target;
                     return;
 
-                case 0x15:
+                case 21:
                     this.tbOK = (TextBlock) target;
                     this.tbOK.MouseEnter += new MouseEventHandler(this.tbOK_MouseEnter);
                     this.tbOK.MouseLeave += new MouseEventHandler(this.tbOK_MouseLeave);

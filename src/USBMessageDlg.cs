@@ -126,7 +126,7 @@ namespace MediaSharingUtil
                     this.btnOK_Press = (Path) target;
                     return;
 
-                case 0x10:
+                case 16:
                     this.tbOK = (TextBlock) target;
                     this.tbOK.MouseEnter += new MouseEventHandler(this.tbOK_MouseEnter);
                     this.tbOK.MouseLeave += new MouseEventHandler(this.tbOK_MouseLeave);
