@@ -125,8 +125,7 @@ namespace MediaSharingUtil
             {
                 if (object.ReferenceEquals(resourceMan, null))
                 {
-                    System.Resources.ResourceManager manager = new System.Resources.ResourceManager("MediaSharingUtil.StringTable.StringTable", typeof(StringTable).Assembly);
-                    resourceMan = manager;
+                    resourceMan = new System.Resources.ResourceManager("MediaSharingUtil.StringTable.StringTable", typeof(StringTable).Assembly);
                 }
                 return resourceMan;
             }
